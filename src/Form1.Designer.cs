@@ -132,7 +132,6 @@ partial class Form1
 		ControlBox = false;
 		Controls.Add(pictureBox1);
 		MaximizeBox = false;
-		MdiChildrenMinimizedAnchorBottom = false;
 		MinimizeBox = false;
 		Name = "Form1";
 		ShowIcon = false;

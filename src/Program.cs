@@ -5,8 +5,6 @@ static class Program
 	[STAThread]
 	static void Main()
 	{
-		Application.EnableVisualStyles();
-		Application.SetCompatibleTextRenderingDefault(false);
 		Application.Run(new Form1());
 	}
 }

@@ -106,7 +106,9 @@ public partial class Form1 : Form
 			if (stream is not null)
 			{
 				Image image = Image.FromStream(stream);
+				Image previous = pictureBox1.Image;
 				pictureBox1.Image = image;
+				previous?.Dispose();
 			}
 			else
 			{

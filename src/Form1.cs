@@ -1,4 +1,3 @@
-using DesktopCalendar;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;

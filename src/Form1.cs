@@ -93,8 +93,8 @@ public partial class Form1 : Form
 
 	private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
 	{
-		using var ds = new AboutBox();
-		ds.ShowDialog(this);
+		using var about = new AboutBox();
+		about.ShowDialog(this);
 	}
 
 	private void LoadEmbeddedImage()

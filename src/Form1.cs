@@ -29,8 +29,6 @@ public partial class Form1 : Form
 	public const int WM_NCLBUTTONDOWN = 0xA1;
 	public const int HT_CAPTION = 0x2;
 
-	public DateTime date;
-
 	public string GetPictureFileName()
 	{
 		// Images follow a 366-day layout. In common years, days after February shift by one, so
@@ -144,7 +142,7 @@ public partial class Form1 : Form
 	private async void delayTomorrowToolStripMenuItem_Click(object sender, EventArgs e)
 	{
 		Hide();
-		date = DateTime.Now;
+		DateTime date = DateTime.Now;
 		// Shows again at the last millisecond of the current day.
 		await Task.Delay(new DateTime(date.Year, date.Month, date.Day, 23, 59, 59, 999) - DateTime.Now);
 		Show();
